@@ -2311,7 +2311,7 @@ namespace k.n.o
 						   }
 					} 
 					else
-					if ((LL == 5)||(LL == 12)||(LL == 18)||(LL == 26)||(LL == 23)||(LL == 39)) 
+					if ((LL == 5)||(LL == 12)||(LL == 18)||(LL == 26)||(LL == 33)||(LL == 39)) 
 					{ 
 						while(true)
 						   {
@@ -2541,9 +2541,8 @@ namespace k.n.o
 					} 
 					else
 					{ 
-						// Only the listed ten-arm groups get the growing pass. Any other LL,
-						// including 33 and unknown values, goes only through the shrinking pass
-						// over all ten radii.
+						// Only the listed ten-arm groups get the growing pass. Any other LL, an
+						// unknown value, goes only through the shrinking pass over all ten radii.
 						if ((LL == 10)||(LL == 17)||(LL == 23)||(LL == 31)||(LL == 38)||(LL == 44)||
 							(LL == 48)||(LL == 49)) 
 						{
