@@ -11,7 +11,7 @@ using System.Windows.Forms;
 namespace GraphABC
 {
 	/// <summary>
-	/// The graphics window. It runs on its own background thread and repaints its bitmap a few
+	/// The graphics window. It runs on its own background thread and repaints its bitmap twenty
 	/// times a second, so the picture grows on screen while the console loop draws.
 	/// </summary>
 	public class GraphWindow : Form
@@ -90,7 +90,10 @@ namespace GraphABC
 			}
 		}
 
-		/// <summary>Read and write stay on the console; its output is set to UTF-8.</summary>
+		/// <summary>
+		/// Read and write stay on the console, whose output is set to UTF-8 for the Russian
+		/// prompts. As the program's first use of this unit, it opens the window.
+		/// </summary>
 		public static void SetConsoleIO()
 		{
 			Window();

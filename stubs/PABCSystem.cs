@@ -41,8 +41,8 @@ namespace PABCSystem
 		}
 
 		/// <summary>
-		/// The next number on standard input, across line breaks. Like Pascal's read, input that
-		/// ends or is no number stops the program with an error.
+		/// The next word on standard input, across line breaks. Like Pascal's read, input that
+		/// ends, or a word that is no number, stops the program with an error.
 		/// </summary>
 		static string NextToken()
 		{
