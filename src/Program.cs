@@ -2219,11 +2219,12 @@ namespace k.n.o
 // приближение размера картинки к суммарному радиусу RR
 					if (LL == 2)
 					{ 
-						// First the used radii grow by 20/19 steps until their sum reaches RR,
-						// then they shrink by 19/20 until it is no larger than RR. The result ends
-						// up at or just under RR. Example: RR = 283 and radii 100 and 50 (sum 150)
-						// grow to a sum above 283, and the second loop then takes the sum back
-						// down to RR or just below it.
+						// First the used radii grow by 20/19 steps until their sum reaches RR or
+						// stops growing (radii of 9 or less round back to themselves), then they
+						// shrink by 19/20 until it is no larger than RR. The result ends up at or
+						// just under RR, unless the radii are too small to grow. Example: RR = 283
+						// and radii 100 and 50 (sum 150) grow to a sum above 283, and the second
+						// loop then takes the sum back down to RR or just below it.
 						while(true)
 						   {
 							RR1 = R1; if (RR1 < 0) RR1 = RR1 * -1;
@@ -2232,6 +2233,7 @@ namespace k.n.o
 							   {  
 								R1 = PABCSystem.PABCSystem.Round(R1 * 20/19);
 								R2 = PABCSystem.PABCSystem.Round(R2 * 20/19);
+								if (Math.Abs(R1)+Math.Abs(R2) == RR1+RR2) break;
 							   }
 							  else break;
 						   }
@@ -2260,6 +2262,7 @@ namespace k.n.o
 								R1 = PABCSystem.PABCSystem.Round(R1 * 20/19);
 								R2 = PABCSystem.PABCSystem.Round(R2 * 20/19);
 								R3 = PABCSystem.PABCSystem.Round(R3 * 20/19);
+								if (Math.Abs(R1)+Math.Abs(R2)+Math.Abs(R3) == RR1+RR2+RR3) break;
 							   }  else break;
 						   }
 						while(true)
@@ -2291,6 +2294,7 @@ namespace k.n.o
 								R2 = PABCSystem.PABCSystem.Round(R2 * 20/19);
 								R3 = PABCSystem.PABCSystem.Round(R3 * 20/19);
 								R4 = PABCSystem.PABCSystem.Round(R4 * 20/19);
+								if (Math.Abs(R1)+Math.Abs(R2)+Math.Abs(R3)+Math.Abs(R4) == RR1+RR2+RR3+RR4) break;
 							   }   
 							   else break;
 						   }
@@ -2327,6 +2331,7 @@ namespace k.n.o
 								R3 = PABCSystem.PABCSystem.Round(R3 * 20/19);
 								R4 = PABCSystem.PABCSystem.Round(R4 * 20/19);
 								R5 = PABCSystem.PABCSystem.Round(R5 * 20/19);
+								if (Math.Abs(R1)+Math.Abs(R2)+Math.Abs(R3)+Math.Abs(R4)+Math.Abs(R5) == RR1+RR2+RR3+RR4+RR5) break;
 							   }  
 							   else break;
 						   }
@@ -2367,6 +2372,7 @@ namespace k.n.o
 								R4 = PABCSystem.PABCSystem.Round(R4 * 20/19);
 								R5 = PABCSystem.PABCSystem.Round(R5 * 20/19);
 								R6 = PABCSystem.PABCSystem.Round(R6 * 20/19);
+								if (Math.Abs(R1)+Math.Abs(R2)+Math.Abs(R3)+Math.Abs(R4)+Math.Abs(R5)+Math.Abs(R6) == RR1+RR2+RR3+RR4+RR5+RR6) break;
 							   }  
 							   else break;
 						   }
@@ -2411,6 +2417,7 @@ namespace k.n.o
 								R5 = PABCSystem.PABCSystem.Round(R5 * 20/19);
 								R6 = PABCSystem.PABCSystem.Round(R6 * 20/19);
 								R7 = PABCSystem.PABCSystem.Round(R7 * 20/19);
+								if (Math.Abs(R1)+Math.Abs(R2)+Math.Abs(R3)+Math.Abs(R4)+Math.Abs(R5)+Math.Abs(R6)+Math.Abs(R7) == RR1+RR2+RR3+RR4+RR5+RR6+RR7) break;
 							   }  
 							   else break;
 						   }
@@ -2460,6 +2467,7 @@ namespace k.n.o
 								R6 = PABCSystem.PABCSystem.Round(R6 * 20/19);
 								R7 = PABCSystem.PABCSystem.Round(R7 * 20/19);
 								R8 = PABCSystem.PABCSystem.Round(R8 * 20/19);
+								if (Math.Abs(R1)+Math.Abs(R2)+Math.Abs(R3)+Math.Abs(R4)+Math.Abs(R5)+Math.Abs(R6)+Math.Abs(R7)+Math.Abs(R8) == RR1+RR2+RR3+RR4+RR5+RR6+RR7+RR8) break;
 							   }  
 							   else break;
 						   }
@@ -2511,6 +2519,7 @@ namespace k.n.o
 								R7 = PABCSystem.PABCSystem.Round(R7 * 20/19);
 								R8 = PABCSystem.PABCSystem.Round(R8 * 20/19);
 								R9 = PABCSystem.PABCSystem.Round(R9 * 20/19);
+								if (Math.Abs(R1)+Math.Abs(R2)+Math.Abs(R3)+Math.Abs(R4)+Math.Abs(R5)+Math.Abs(R6)+Math.Abs(R7)+Math.Abs(R8)+Math.Abs(R9) == RR1+RR2+RR3+RR4+RR5+RR6+RR7+RR8+RR9) break;
 							   }   
 							   else break;
 						   }
@@ -2570,6 +2579,7 @@ namespace k.n.o
 									R8 = PABCSystem.PABCSystem.Round(R8 * 20/19);
 									R9 = PABCSystem.PABCSystem.Round(R9 * 20/19);
 									R10 = PABCSystem.PABCSystem.Round(R10 * 20/19);
+									if (Math.Abs(R1)+Math.Abs(R2)+Math.Abs(R3)+Math.Abs(R4)+Math.Abs(R5)+Math.Abs(R6)+Math.Abs(R7)+Math.Abs(R8)+Math.Abs(R9)+Math.Abs(R10) == RR1+RR2+RR3+RR4+RR5+RR6+RR7+RR8+RR9+RR10) break;
 								   } else break;
 							   }
 						}
@@ -2643,6 +2653,10 @@ namespace k.n.o
 					// coincide when DK is 0.
 					GraphABC.GraphABC.SetPixel(PABCSystem.PABCSystem.Round(XL),PABCSystem.PABCSystem.Round(YLN),Color.Blue);
 					GraphABC.GraphABC.SetPixel(PABCSystem.PABCSystem.Round(XL),PABCSystem.PABCSystem.Round(YL),Color.Red);
+					// The points that the chosen group does not set start at 0, as at the first
+					// start, so that no segment of an earlier group is drawn again.
+					XLL2 = 0; YLL2 = 0; XLL2A = 0; YLL2A = 0; XLL3 = 0; YLL3 = 0; XLL3A = 0; YLL3A = 0; XLL4 = 0; YLL4 = 0;
+					XLL5 = 0; YLL5 = 0; XLL6 = 0; YLL6 = 0; XLL7 = 0; YLL7 = 0; XLL8 = 0; YLL8 = 0; XLL9 = 0; YLL9 = 0;
 					// One pass over the cycle. Every step computes each joint at step N and at
 					// step N+1 (the A values) and draws from one to the other, so the curve is
 					// made of K+1 straight segments.
